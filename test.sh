@@ -4,7 +4,7 @@ cd "$(dirname "$0")"
 set -m
 ./start.sh &
 jar=$(mktemp)
-get() { curl -s -c "$jar" -b "$jar" "http://127.0.0.1:8080/$@"; }
+get() { curl -sf -c "$jar" -b "$jar" "http://127.0.0.1:8080/$@"; }
 for i in $(seq 60); do
     kill -0 $! 2>/dev/null || break
     body=$(get index.aspx) && break
